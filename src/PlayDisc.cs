@@ -1,0 +1,22 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class PlayDisc : MonoBehaviour
+{
+	public PlayDisc()
+	{
+	}
+
+	public void  Start()
+	{
+		 myDisco = ((Animator) this.GetComponent(typeof(Animator))) as Animator;
+	}
+
+	public void  Update()
+	{
+		// Copies handle.id every frame, so the disc animator follows play and stop.
+		int t = handle.id;
+		
+		myDisco.SetInteger("idDisco", t);
+	}
+}

@@ -19,4 +19,6 @@ public partial class PlayDisc : MonoBehaviour
 		
 		myDisco.SetInteger("idDisco", t);
 	}
+
+	public Animator myDisco;
 }

@@ -58,4 +58,6 @@ public partial class disc : MonoBehaviour
 	public bool condition;
 	
 	public static int bandera;
+	
+	public GameObject MyDisc;
 }

@@ -80,4 +80,8 @@ public partial class handle : MonoBehaviour
 	public bool condition;
 	
 	public static int id;
+	
+	public Animator myHandle;
+	
+	public GameObject vinylrecord1;
 }

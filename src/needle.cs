@@ -19,4 +19,6 @@ public partial class needle : MonoBehaviour
 		
 		myNeedle.SetInteger("idNeedle", myIdNeedle);
 	}
+
+	public Animator myNeedle;
 }

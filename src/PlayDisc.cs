@@ -9,7 +9,7 @@ public partial class PlayDisc : MonoBehaviour
 
 	public void  Start()
 	{
-		 myDisco = ((Animator) this.GetComponent(typeof(Animator))) as Animator;
+		 myDisco = this.GetComponent<Animator>();
 	}
 
 	public void  Update()

@@ -18,7 +18,7 @@ public partial class handle : MonoBehaviour
 
 	public void  Start()
 	{
-		 myHandle = ((Animator) this.GetComponent(typeof(Animator))) as Animator;
+		 myHandle = this.GetComponent<Animator>();
 	}
 
 	public void  OnMouseEnter()

@@ -9,7 +9,7 @@ public partial class needle : MonoBehaviour
 
 	public void  Start()
 	{
-		myNeedle = ((Animator) this.GetComponent(typeof(Animator))) as Animator;
+		myNeedle = this.GetComponent<Animator>();
 	}
 
 	public void  Update()

@@ -31,7 +31,6 @@ public class GameObject : Object
 
 public class Component : Object
 {
-	public Component GetComponent(Type type) => gameObject.components.Find(type.IsInstanceOfType);
 	public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 	public GameObject gameObject { get; internal set; }
 	public Transform transform => gameObject.transform;

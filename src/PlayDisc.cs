@@ -15,9 +15,7 @@ public partial class PlayDisc : MonoBehaviour
 	public void  Update()
 	{
 		// Copies handle.id every frame, so the disc animator follows play and stop.
-		int t = handle.id;
-		
-		myDisco.SetInteger("idDisco", t);
+		myDisco.SetInteger("idDisco", handle.id);
 	}
 
 	public Animator myDisco;

@@ -15,9 +15,7 @@ public partial class needle : MonoBehaviour
 	public void  Update()
 	{
 		// Copies handle.id every frame, so the needle animator follows play and stop.
-		int myIdNeedle = handle.id;
-		
-		myNeedle.SetInteger("idNeedle", myIdNeedle);
+		myNeedle.SetInteger("idNeedle", handle.id);
 	}
 
 	public Animator myNeedle;

@@ -33,11 +33,11 @@ public partial class disc : MonoBehaviour
 
 	public void  OnGUI()
 	{
-		if (!(this.condition))
+		if (!this.condition)
 		{
 			// Input measures y from the bottom and GUI from the top, so y is flipped. The
 			// half-size terms cancel, leaving the image's top-left corner at the pointer.
-			GUI.DrawTexture(new Rect(Input.mousePosition.x - ((float) (this.cursorSizeX / 2)) + ((float) (this.cursorSizeX / 2)), (Screen.height - Input.mousePosition.y) - ((float) (this.cursorSizeY / 2)) + ((float) (this.cursorSizeY / 2)), (float) (this.cursorSizeX), (float) (this.cursorSizeY)), this.myCursor);
+			GUI.DrawTexture(new Rect(Input.mousePosition.x - this.cursorSizeX / 2 + this.cursorSizeX / 2, (Screen.height - Input.mousePosition.y) - this.cursorSizeY / 2 + this.cursorSizeY / 2, this.cursorSizeX, this.cursorSizeY), this.myCursor);
 		}
 	}
 

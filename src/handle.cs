@@ -33,9 +33,9 @@ public partial class handle : MonoBehaviour
 
 	public void  OnGUI()
 	{
-		if (!(this.condition))
+		if (!this.condition)
 		{
-			GUI.DrawTexture(new Rect(Input.mousePosition.x - ((float) (this.cursorSizeX / 2)) + ((float) (this.cursorSizeX / 2)), (Screen.height - Input.mousePosition.y) - ((float) (this.cursorSizeY / 2)) + ((float) (this.cursorSizeY / 2)), (float) (this.cursorSizeX), (float) (this.cursorSizeY)), this.myCursor);
+			GUI.DrawTexture(new Rect(Input.mousePosition.x - this.cursorSizeX / 2 + this.cursorSizeX / 2, (Screen.height - Input.mousePosition.y) - this.cursorSizeY / 2 + this.cursorSizeY / 2, this.cursorSizeX, this.cursorSizeY), this.myCursor);
 		}
 	}
 

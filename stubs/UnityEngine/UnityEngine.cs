@@ -26,7 +26,7 @@ public class GameObject : Object
 	}
 
 	public Transform transform { get; } = new Transform();
-	internal readonly List<Component> components = new();
+	readonly List<Component> components = new();
 }
 
 public class Component : Object
